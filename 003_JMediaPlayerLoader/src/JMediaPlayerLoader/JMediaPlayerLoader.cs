@@ -20,7 +20,7 @@ namespace JMediaPlayer
         static void Main(string []args)
         {
             System.Diagnostics.ProcessStartInfo inf = new System.Diagnostics.ProcessStartInfo();
-            inf.FileName = System.Windows.Forms.Application.StartupPath + "\\ObvoLor.exe";
+            inf.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "ObvoLor.exe");
 
             System.Diagnostics.Process[] offendingProcesses = System.Diagnostics.Process.GetProcessesByName("ObvoLor");
 
