@@ -33,7 +33,13 @@ namespace ObvoLor
             Applica("PLAY");
 
             TcpListener server = new TcpListener(IPAddress.Loopback, 6123);
-            server.Start();
+            try { server.Start(); }
+            catch (SocketException)
+            {
+                Console.WriteLine(Stato());
+                Console.WriteLine("Another ObvoLor.exe already listens on 127.0.0.1:6123.");
+                return;
+            }
             Console.WriteLine(Stato());
 
             while (true)
