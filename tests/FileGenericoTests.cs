@@ -7,7 +7,7 @@ using Xunit;
 
 namespace JMediaPlayer.Tests
 {
-    // FileGenerico reads decimals as its users' machines do: in the Italian culture.
+    // These tests run in the Italian culture, as FileGenerico's users' machines do, unless one says otherwise.
     public class FileGenericoTests : IDisposable
     {
         readonly CultureInfo culturaPrima = Thread.CurrentThread.CurrentCulture;
@@ -48,6 +48,16 @@ namespace JMediaPlayer.Tests
             Assert.Equal(25.5f, fg.FrameRate);
             Assert.Equal(2, fg.Visto);
             Assert.True(fg.Remoto);
+        }
+
+        [Fact]
+        public void DecimalsReadTheSameWhereTheCultureHasADot()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            FileGenerico fg = new FileGenerico("a.mp3", Catalogo());
+
+            Assert.Equal(3.5m, fg.Minutes);
+            Assert.Equal(25.5f, fg.FrameRate);
         }
 
         [Fact]

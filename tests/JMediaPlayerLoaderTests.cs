@@ -96,6 +96,22 @@ namespace JMediaPlayer.Tests
                 Invia("-sub=" + Path.Combine(dati, "manca.srt"), "", c));
         }
 
+        // The warning box on an invalid argument, answered No (Tab moves from Yes): needs a display and xdotool.
+        [Fact]
+        public void DecliningAnInvalidArgumentStartsNoSecondPlayer()
+        {
+            AvviaObvoLor(NuovoFile("a.mp3"));
+
+            ProcessStartInfo tasti = new ProcessStartInfo("xdotool",
+                "search --sync --onlyvisible --name ^JMediaPlayer$ windowfocus --sync sleep 0.5 key Tab Return");
+            tasti.UseShellExecute = false;
+            using (Process no = Process.Start(tasti))
+            {
+                Assert.DoesNotContain("playlist: ", Invia(Path.Combine(dati, "manca.mp3")));
+                Assert.True(no.WaitForExit(30000));
+            }
+        }
+
         public void Dispose()
         {
             if (obvolor != null)

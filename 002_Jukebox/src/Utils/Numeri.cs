@@ -16,7 +16,7 @@ namespace BrinoNor.Utils
 				if(s[0] == '-')
 				i++;
 
-			if(s.Length - i > 7)
+			if(s.Length - i > 7 || s.Length == i)
 				return false;
 			
 			for(;i < s.Length;i++)
@@ -43,6 +43,8 @@ namespace BrinoNor.Utils
 			else
 				if(s[0] == '-')
 				i++;
+			if(s.Length == i)
+				return false;
 
 			for(;i < s.Length;i++)
 			{

@@ -57,7 +57,7 @@ namespace JMediaPlayer
                 string arg = args[i];
                 if (arg.Trim() == "")
                     continue;
-                if (arg.IndexOf(" ") != 0)
+                if (arg.IndexOf(" ") != -1)
                     arg = "\"" + arg + "\"";
                 args2 += " " + arg;
             }
@@ -117,10 +117,11 @@ namespace JMediaPlayer
                             System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1))
                         {
                             mod = ModalitaAvvio.None;
+                            files.Clear();
                             break;
                         }
                         else
-                            return false;
+                            return true; // declined: nothing to send, nor a second player to start
                     }
                 }
 

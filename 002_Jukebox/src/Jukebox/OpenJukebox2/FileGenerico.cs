@@ -108,7 +108,7 @@ namespace ObvoLor
 
 						try
 						{
-							Proprieta[nomecolonna] = double.Parse(v);
+							Proprieta[nomecolonna] = double.Parse(v, System.Globalization.CultureInfo.GetCultureInfo("it-IT"));
 						}
 						catch{}
 						break;
